@@ -1,5 +1,3 @@
-using game;
-
 namespace game {
 	/// <summary>
 	/// Values count up from None at zero in declaration order, so inserting or reordering entries

@@ -1,6 +1,3 @@
-using game;
-
-
 namespace game {
 	/// <summary>
 	/// Letters are used as they stand; values run zero to five in this order.
